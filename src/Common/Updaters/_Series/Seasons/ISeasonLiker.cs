@@ -1,0 +1,7 @@
+namespace Common.Updaters._Series.Seasons
+{
+    public interface ISeasonLiker
+    {
+        void Like(string liker, string seriesId, string seasonId, bool toLike);
+    }
+}
